@@ -1,6 +1,23 @@
 namespace Sandbox.Common.Resources {
     internal partial class MyTexts {
 
+        private static global::System.Resources.ResourceManager resourceMan;
+
+        private static global::System.Globalization.CultureInfo resourceCulture;
+
+        /// <summary>
+        ///   Returns the cached ResourceManager instance used by this class.
+        /// </summary>
+        internal static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Sandbox.Common.Resources.MyTexts", typeof(MyTexts).Assembly);
+                    resourceMan = temp;
+                }
+                return resourceMan;
+            }
+        }
+
         internal static string DisplayName_Block_LightArmorBlock {
             get {
                 return ResourceManager.GetString("DisplayName_Block_LightArmorBlock", resourceCulture);

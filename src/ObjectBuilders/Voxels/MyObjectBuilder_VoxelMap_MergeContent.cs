@@ -23,6 +23,13 @@ namespace Sandbox.Common.ObjectBuilders.Voxels
         [ProtoMember(3)]
         public MyMwcVoxelMapMergeTypeEnum MergeType;
 
+        /// <summary>
+        /// For XmlSerializer and protobuf-net, which make the object before they fill its fields.
+        /// </summary>
+        private MyObjectBuilder_VoxelMap_MergeContent()
+        {
+        }
+
         public MyObjectBuilder_VoxelMap_MergeContent(Vector3S positionInVoxelMapInVoxelCoords, MyMwcVoxelFilesEnum voxelFile, MyMwcVoxelMapMergeTypeEnum mergeType)
         {
             PositionInVoxelMapInVoxelCoords = positionInVoxelMapInVoxelCoords;
