@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Xml.Serialization;
 using ProtoBuf;
@@ -61,6 +62,9 @@ namespace Sandbox.Common.Tests
                 Assert.Equal(MyMwcVoxelFilesEnum.Default, loaded.VoxelFile);
                 Assert.Equal(MyMwcVoxelMapMergeTypeEnum.Subtract, loaded.MergeType);
             }
+
+            // A factory makes the builder by its type before it fills the fields.
+            Assert.IsType<MyObjectBuilder_VoxelMap_MergeContent>(Activator.CreateInstance(typeof(MyObjectBuilder_VoxelMap_MergeContent)));
         }
 
         [Fact]

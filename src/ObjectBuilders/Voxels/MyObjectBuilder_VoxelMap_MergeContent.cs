@@ -24,9 +24,10 @@ namespace Sandbox.Common.ObjectBuilders.Voxels
         public MyMwcVoxelMapMergeTypeEnum MergeType;
 
         /// <summary>
-        /// For XmlSerializer and protobuf-net, which make the object before they fill its fields.
+        /// For XmlSerializer, protobuf-net and object builder factories, which make the object before
+        /// they fill its fields.
         /// </summary>
-        private MyObjectBuilder_VoxelMap_MergeContent()
+        public MyObjectBuilder_VoxelMap_MergeContent()
         {
         }
 
