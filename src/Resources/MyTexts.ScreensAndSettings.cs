@@ -9,14 +9,10 @@ namespace Sandbox.Common.Resources {
         /// </summary>
         internal static string ScreenCubeBuilderHint {
             get {
-                // The loop body returns on its first pass, so the loop never repeats. Properties
-                // with and without this wrapper behave the same.
-                while (true) {
-                    // When resourceCulture is null, ResourceManager uses the current thread's UI
-                    // culture. Missing entries fall back through parent cultures to the neutral
-                    // resources before null is returned.
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(827783290, 1960888424, 1474772008), resourceCulture);
-                }
+                // When resourceCulture is null, ResourceManager uses the current thread's UI
+                // culture. Missing entries fall back through parent cultures to the neutral
+                // resources before null is returned.
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(827783290, 1960888424, 1474772008), resourceCulture);
             }
         }
 
@@ -27,9 +23,7 @@ namespace Sandbox.Common.Resources {
         /// </summary>
         internal static string ScreenCubeBuilderNewLargeShip {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(558878569, 1960888414, 1474772024), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(558878569, 1960888414, 1474772024), resourceCulture);
             }
         }
 
@@ -39,49 +33,37 @@ namespace Sandbox.Common.Resources {
         /// </summary>
         internal static string ScreenCubeBuilderNewSmallShip {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(519235238, 1960888468, 1474772024), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(519235238, 1960888468, 1474772024), resourceCulture);
             }
         }
 
         internal static string ScreenCubeBuilderNewStation {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(1601158877, 1960888522, 1474772020), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(1601158877, 1960888522, 1474772020), resourceCulture);
             }
         }
 
         internal static string ScreenCubeBuilderSubtitle {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(1168572205, 1960890116, 1474772016), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(1168572205, 1960890116, 1474772016), resourceCulture);
             }
         }
 
         internal static string ScreenCubeBuilderToolbar {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(188266612, 1960890226, 1474772018), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(188266612, 1960890226, 1474772018), resourceCulture);
             }
         }
 
         internal static string ScreenCubeBuilderToolbarConfig {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(882360938, 1960890274, 1474772030), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(882360938, 1960890274, 1474772030), resourceCulture);
             }
         }
 
         internal static string ScreenCubeBuilderToolsWeapons {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(129378817, 1960890342, 1474772024), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(129378817, 1960890342, 1474772024), resourceCulture);
             }
         }
 
@@ -91,31 +73,22 @@ namespace Sandbox.Common.Resources {
         /// </summary>
         internal static string ScreenLoadSubscribedWorldBrowseWorkshop {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(1997476215, 1960890332, 1474772044), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(1997476215, 1960890332, 1474772044), resourceCulture);
             }
         }
 
         internal static string ScreenLoadSubscribedWorldCopyAndLoad {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(2136551939, 1960889966, 1474772042), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(2136551939, 1960889966, 1474772042), resourceCulture);
             }
         }
 
         internal static string ScreenLoadSubscribedWorldOpenInWorkshop {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(1419506349, 1960890038, 1474772044), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(1419506349, 1960890038, 1474772044), resourceCulture);
             }
         }
 
-        /// <summary>
-        /// This getter has no loop wrapper and returns the same kind of lookup directly.
-        /// </summary>
         internal static string ScreenLoadSubscribedWorldRefresh {
             get {
                 return ResourceManager.GetString(ResourceKeyResolver.GetKey(1426654912, 1960890104, 1474772034), resourceCulture);
@@ -124,9 +97,7 @@ namespace Sandbox.Common.Resources {
 
         internal static string ScreenMenuButtonCredits {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(187337134, 1960889656, 1474772012), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(187337134, 1960889656, 1474772012), resourceCulture);
             }
         }
 
@@ -137,47 +108,34 @@ namespace Sandbox.Common.Resources {
         /// </summary>
         internal static string ScreenMenuButtonExitToMainMenu {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(438964945, 1960889706, 1474772030), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(438964945, 1960889706, 1474772030), resourceCulture);
             }
         }
 
         internal static string ScreenMenuButtonExitToWindows {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(1017799139, 1960889774, 1474772024), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(1017799139, 1960889774, 1474772024), resourceCulture);
             }
         }
 
         internal static string ScreenMenuButtonHelp {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(204490946, 1960889828, 1474772010), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(204490946, 1960889828, 1474772010), resourceCulture);
             }
         }
 
         internal static string ScreenMenuButtonJoinWorld {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(184483278, 1960889804, 1474772016), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(184483278, 1960889804, 1474772016), resourceCulture);
             }
         }
 
         internal static string ScreenMenuButtonLoadWorld {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(744912102, 1960889402, 1474772016), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(744912102, 1960889402, 1474772016), resourceCulture);
             }
         }
 
-        /// <summary>
-        /// This property returns directly, without the loop wrapper used by its neighbours.
-        /// </summary>
         internal static string ScreenMenuButtonNewWorld {
             get {
                 return ResourceManager.GetString(ResourceKeyResolver.GetKey(2054889558, 1960889448, 1474772018), resourceCulture);
@@ -186,71 +144,52 @@ namespace Sandbox.Common.Resources {
 
         internal static string ScreenMenuButtonOptions {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(936486600, 1960889432, 1474772012), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(936486600, 1960889432, 1474772012), resourceCulture);
             }
         }
 
         internal static string ScreenMenuButtonPlayers {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(1518408623, 1960889482, 1474772012), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(1518408623, 1960889482, 1474772012), resourceCulture);
             }
         }
 
         internal static string ScreenMenuButtonRecommend {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(702349130, 1960889596, 1474772016), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(702349130, 1960889596, 1474772016), resourceCulture);
             }
         }
 
         internal static string ScreenMenuButtonSave {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(1735784237, 1960887082, 1474772010), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(1735784237, 1960887082, 1474772010), resourceCulture);
             }
         }
 
         internal static string ScreenMenuButtonSubscribedWorlds {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(1659166316, 1960887058, 1474772034), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(1659166316, 1960887058, 1474772034), resourceCulture);
             }
         }
 
         internal static string ScreenNewWorldButtonCustomWorld {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(1362531617, 1960887122, 1474772028), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(1362531617, 1960887122, 1474772028), resourceCulture);
             }
         }
 
         internal static string ScreenNewWorldButtonQuickstart {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(1634083847, 1960887188, 1474772030), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(1634083847, 1960887188, 1474772030), resourceCulture);
             }
         }
 
         internal static string ScreenOptionsButtonAudio {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(1406072059, 1960887240, 1474772018), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(1406072059, 1960887240, 1474772018), resourceCulture);
             }
         }
 
-        /// <summary>
-        /// This returns directly and behaves the same as the wrapped getters.
-        /// </summary>
         internal static string ScreenOptionsButtonControls {
             get {
                 return ResourceManager.GetString(ResourceKeyResolver.GetKey(712934098, 1960886840, 1474772020), resourceCulture);
@@ -259,17 +198,13 @@ namespace Sandbox.Common.Resources {
 
         internal static string ScreenOptionsButtonGame {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(462992566, 1960886898, 1474772012), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(462992566, 1960886898, 1474772012), resourceCulture);
             }
         }
 
         internal static string ScreenOptionsButtonVideo {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(1050723201, 1960886948, 1474772018), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(1050723201, 1960886948, 1474772018), resourceCulture);
             }
         }
 
@@ -285,49 +220,37 @@ namespace Sandbox.Common.Resources {
 
         internal static string ScreenOptionsControls_Gamepad {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(544596704, 1960886996, 1474772024), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(544596704, 1960886996, 1474772024), resourceCulture);
             }
         }
 
         internal static string ScreenOptionsControls_Keyboard {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(187859399, 1960886538, 1474772030), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(187859399, 1960886538, 1474772030), resourceCulture);
             }
         }
 
         internal static string ScreenOptionsControls_Keyboard2 {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(2007373993, 1960886606, 1474772028), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(2007373993, 1960886606, 1474772028), resourceCulture);
             }
         }
 
         internal static string ScreenOptionsControls_Mouse {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(2036708153, 1960886656, 1474772020), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(2036708153, 1960886656, 1474772020), resourceCulture);
             }
         }
 
         internal static string ScreenOptionsGame_BuildingMode {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(725280380, 1960886778, 1474772030), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(725280380, 1960886778, 1474772030), resourceCulture);
             }
         }
 
         internal static string ScreenOptionsGame_Line {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(1831202170, 1960886334, 1474772014), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(1831202170, 1960886334, 1474772014), resourceCulture);
             }
         }
 
@@ -337,70 +260,54 @@ namespace Sandbox.Common.Resources {
         /// </summary>
         internal static string ScreenOptionsGame_LocalizationWarning {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(256190071, 1960886370, 1474772040), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(256190071, 1960886370, 1474772040), resourceCulture);
             }
         }
 
         internal static string ScreenOptionsGame_MoreInfo {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(12927712, 1960886440, 1474772022), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(12927712, 1960886440, 1474772022), resourceCulture);
             }
         }
 
         internal static string ScreenOptionsGame_Plane {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(1885550452, 1960886500, 1474772012), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(1885550452, 1960886500, 1474772012), resourceCulture);
             }
         }
 
         internal static string ScreenOptionsGame_ShowPlayerNames {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(867202102, 1960886486, 1474772032), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(867202102, 1960886486, 1474772032), resourceCulture);
             }
         }
 
         internal static string ScreenOptionsGame_SingleBlock {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(1103912799, 1960888084, 1474772024), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(1103912799, 1960888084, 1474772024), resourceCulture);
             }
         }
 
         internal static string ScreenPlayers_GameOwner {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(1573758010, 1960888138, 1474772012), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(1573758010, 1960888138, 1474772012), resourceCulture);
             }
         }
 
         internal static string ScreenPlayers_Invite {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(1747153774, 1960888252, 1474772010), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(1747153774, 1960888252, 1474772010), resourceCulture);
             }
         }
 
         internal static string ScreenPlayers_Kick {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(1672841842, 1960888292, 1474772006), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(1672841842, 1960888292, 1474772006), resourceCulture);
             }
         }
 
         /// <summary>
-        /// This returns directly. A null result reaches the caller exactly as GetString gives it.
+        /// A null result reaches the caller exactly as GetString gives it.
         /// </summary>
         internal static string ScreenPlayers_PlayerName {
             get {
@@ -410,16 +317,10 @@ namespace Sandbox.Common.Resources {
 
         internal static string ScreenPlayersLobby_Friends {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(299099068, 1960887856, 1474772022), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(299099068, 1960887856, 1474772022), resourceCulture);
             }
         }
 
-        /// <summary>
-        /// This returns directly, unlike ScreenPlayersLobby_Friends and ScreenPlayersLobby_Public
-        /// next to it.
-        /// </summary>
         internal static string ScreenPlayersLobby_Private {
             get {
                 return ResourceManager.GetString(ResourceKeyResolver.GetKey(1746103420, 1960887916, 1474772022), resourceCulture);
@@ -428,9 +329,7 @@ namespace Sandbox.Common.Resources {
 
         internal static string ScreenPlayersLobby_Public {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(1950098750, 1960887896, 1474772016), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(1950098750, 1960887896, 1474772016), resourceCulture);
             }
         }
 
@@ -440,94 +339,75 @@ namespace Sandbox.Common.Resources {
         /// </summary>
         internal static string ScreenshotFailed {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(620939220, 1960887958, 1474772002), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(620939220, 1960887958, 1474772002), resourceCulture);
             }
         }
 
         internal static string ScreenshotSaved {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(1227617041, 1960888054, 1474771996), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(1227617041, 1960888054, 1474771996), resourceCulture);
             }
         }
 
         internal static string ScreenTerminalError_NoAssemblers {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(40429435, 1960888008, 1474772034), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(40429435, 1960888008, 1474772034), resourceCulture);
             }
         }
 
         internal static string ScreenTerminalError_ShipNotConnected {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(1844715664, 1960887560, 1474772042), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(1844715664, 1960887560, 1474772042), resourceCulture);
             }
         }
 
         internal static string ScreenTerminalInventory_Mass {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(263844619, 1960887632, 1474772026), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(263844619, 1960887632, 1474772026), resourceCulture);
             }
         }
 
         internal static string ScreenTerminalInventory_Volume {
             get {
-                // This returns directly. It pairs with ScreenTerminalInventory_Mass, but each
-                // property is looked up on its own.
+                // This pairs with ScreenTerminalInventory_Mass, but each property is looked up
+                // on its own.
                 return ResourceManager.GetString(ResourceKeyResolver.GetKey(18463546, 1960887688, 1474772030), resourceCulture);
             }
         }
 
         internal static string ScreenTerminalProduction_AssemblingButton {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(732516218, 1960887756, 1474772048), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(732516218, 1960887756, 1474772048), resourceCulture);
             }
         }
 
         internal static string ScreenTerminalProduction_Blueprints {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(506103281, 1960887322, 1474772036), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(506103281, 1960887322, 1474772036), resourceCulture);
             }
         }
 
         internal static string ScreenTerminalProduction_ControlPanelButton {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(1480415887, 1960887460, 1474772052), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(1480415887, 1960887460, 1474772052), resourceCulture);
             }
         }
 
         internal static string ScreenTerminalProduction_DisassembleAllButton {
             get {
-                // This returns directly, without the loop wrapper.
                 return ResourceManager.GetString(ResourceKeyResolver.GetKey(705189734, 1960887550, 1474772056), resourceCulture);
             }
         }
 
         internal static string ScreenTerminalProduction_DisassemblingButton {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(7275856, 1960893204, 1474772058), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(7275856, 1960893204, 1474772058), resourceCulture);
             }
         }
 
         /// <summary>
-        /// This returns directly. If the stored text holds placeholders, the caller fills them in,
-        /// since the text is returned unformatted.
+        /// If the stored text holds placeholders, the caller fills them in, since the text is
+        /// returned unformatted.
         /// </summary>
         internal static string ScreenTerminalProduction_GainedAndAvailable {
             get {
@@ -537,25 +417,19 @@ namespace Sandbox.Common.Resources {
 
         internal static string ScreenTerminalProduction_Inventory {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(776572354, 1960893382, 1474772038), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(776572354, 1960893382, 1474772038), resourceCulture);
             }
         }
 
         internal static string ScreenTerminalProduction_InventoryButton {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(1338909444, 1960892930, 1474772050), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(1338909444, 1960892930, 1474772050), resourceCulture);
             }
         }
 
         internal static string ScreenTerminalProduction_ProductionQueue {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(348095288, 1960893010, 1474772050), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(348095288, 1960893010, 1474772050), resourceCulture);
             }
         }
 
@@ -565,120 +439,93 @@ namespace Sandbox.Common.Resources {
         /// </summary>
         internal static string ScreenTerminalProduction_RequiredAndAvailable {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(267065956, 1960893154, 1474772056), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(267065956, 1960893154, 1474772056), resourceCulture);
             }
         }
 
         internal static string ScreenTerminalProduction_StoredMaterials {
             get {
-                // This returns directly, without the loop wrapper.
                 return ResourceManager.GetString(ResourceKeyResolver.GetKey(1349862007, 1960892728, 1474772050), resourceCulture);
             }
         }
 
         internal static string SelectControl {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(1848062647, 1960892744, 1474771992), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(1848062647, 1960892744, 1474771992), resourceCulture);
             }
         }
 
         internal static string ServerShutdownNotificationCaption {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(2001937226, 1960892846, 1474772032), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(2001937226, 1960892846, 1474772032), resourceCulture);
             }
         }
 
         internal static string SettingSymmetryX {
             get {
-                // SettingSymmetryX returns directly, while its Y and Z siblings use the loop
-                // wrapper. All six symmetry entries are separate keys, so each axis and each
-                // offset is looked up on its own.
+                // All six symmetry entries are separate keys, so each axis and each offset is
+                // looked up on its own.
                 return ResourceManager.GetString(ResourceKeyResolver.GetKey(2090151277, 1960892908, 1474772002), resourceCulture);
             }
         }
 
         internal static string SettingSymmetryXOffset {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(893439289, 1960892876, 1474772014), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(893439289, 1960892876, 1474772014), resourceCulture);
             }
         }
 
         internal static string SettingSymmetryY {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(1127950621, 1960892464, 1474772002), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(1127950621, 1960892464, 1474772002), resourceCulture);
             }
         }
 
         internal static string SettingSymmetryYOffset {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(1598556428, 1960892432, 1474772014), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(1598556428, 1960892432, 1474772014), resourceCulture);
             }
         }
 
         internal static string SettingSymmetryZ {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(1332765771, 1960892484, 1474772002), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(1332765771, 1960892484, 1474772002), resourceCulture);
             }
         }
 
         internal static string SettingSymmetryZOffset {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(640204436, 1960892580, 1474772014), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(640204436, 1960892580, 1474772014), resourceCulture);
             }
         }
 
         internal static string ShowControlsHints {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(544275532, 1960892552, 1474772000), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(544275532, 1960892552, 1474772000), resourceCulture);
             }
         }
 
         internal static string ShowCrosshair {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(887359130, 1960892662, 1474771992), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(887359130, 1960892662, 1474771992), resourceCulture);
             }
         }
 
         internal static string ShowInventory {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(675251397, 1960892620, 1474771992), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(675251397, 1960892620, 1474771992), resourceCulture);
             }
         }
 
         internal static string ShowRotationHints {
             get {
-                // This returns directly, without the loop wrapper.
                 return ResourceManager.GetString(ResourceKeyResolver.GetKey(1533097480, 1960894242, 1474772000), resourceCulture);
             }
         }
 
         internal static string ShowVertexNormals {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(589267364, 1960894208, 1474772000), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(589267364, 1960894208, 1474772000), resourceCulture);
             }
         }
 
@@ -688,33 +535,25 @@ namespace Sandbox.Common.Resources {
         /// </summary>
         internal static string SimulateLostMessages {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(703537552, 1960894318, 1474772010), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(703537552, 1960894318, 1474772010), resourceCulture);
             }
         }
 
         internal static string SimulateSlowDraw {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(862189085, 1960894294, 1474772002), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(862189085, 1960894294, 1474772002), resourceCulture);
             }
         }
 
         internal static string SimulateSlowUpdate {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(126540337, 1960894390, 1474772006), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(126540337, 1960894390, 1474772006), resourceCulture);
             }
         }
 
         internal static string SomeWorldFilesCouldNotBeLoaded {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(303115113, 1960894354, 1474772030), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(303115113, 1960894354, 1474772030), resourceCulture);
             }
         }
 
@@ -724,81 +563,63 @@ namespace Sandbox.Common.Resources {
         /// </summary>
         internal static string SorryButSelectedSettingsAreNotSupportedByYourHardware {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(312812308, 1960894422, 1474772072), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(312812308, 1960894422, 1474772072), resourceCulture);
             }
         }
 
         internal static string SpaceEngineersWeb {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(296059429, 1960894076, 1474772000), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(296059429, 1960894076, 1474772000), resourceCulture);
             }
         }
 
         internal static string SpecialWeapons {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(759509152, 1960894042, 1474771998), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(759509152, 1960894042, 1474771998), resourceCulture);
             }
         }
 
         internal static string StartGameInProgressPleaseWait {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(374345605, 1960894142, 1474772024), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(374345605, 1960894142, 1474772024), resourceCulture);
             }
         }
 
         internal static string SteamGuide {
             get {
-                // This returns directly. Any link a caller builds from this text is not checked
-                // here.
+                // Any link a caller builds from this text is not checked here.
                 return ResourceManager.GetString(ResourceKeyResolver.GetKey(1604861953, 1960894196, 1474771990), resourceCulture);
             }
         }
 
         internal static string SteamIsOfflinePleaseRestart {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(310186809, 1960894144, 1474772020), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(310186809, 1960894144, 1474772020), resourceCulture);
             }
         }
 
         internal static string SteamOverlayDisabledCaption {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(1911272969, 1960893754, 1474772020), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(1911272969, 1960893754, 1474772020), resourceCulture);
             }
         }
 
         internal static string SteamOverlayDisabledText {
             get {
-                // SteamOverlayDisabledText returns directly, while SteamOverlayDisabledCaption
-                // uses the wrapper. The caption and the body are separate entries.
+                // The caption and the body are separate entries.
                 return ResourceManager.GetString(ResourceKeyResolver.GetKey(1763749424, 1960893812, 1474772018), resourceCulture);
             }
         }
 
         internal static string Suicide {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(1893188640, 1960893860, 1474771980), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(1893188640, 1960893860, 1474771980), resourceCulture);
             }
         }
 
         internal static string Sun {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(23862619, 1960893878, 1474771972), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(23862619, 1960893878, 1474771972), resourceCulture);
             }
         }
 
@@ -808,25 +629,19 @@ namespace Sandbox.Common.Resources {
         /// </summary>
         internal static string SwitchText_Close {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(1552321477, 1960893872, 1474772002), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(1552321477, 1960893872, 1474772002), resourceCulture);
             }
         }
 
         internal static string SwitchText_Off {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(960066552, 1960893840, 1474771998), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(960066552, 1960893840, 1474771998), resourceCulture);
             }
         }
 
         internal static string SwitchText_On {
             get {
-                while (true) {
-                    return ResourceManager.GetString(ResourceKeyResolver.GetKey(555168958, 1960893940, 1474771992), resourceCulture);
-                }
+                return ResourceManager.GetString(ResourceKeyResolver.GetKey(555168958, 1960893940, 1474771992), resourceCulture);
             }
         }
     }
