@@ -9,10 +9,5 @@ namespace Sandbox.Common.Resources
         {
             return string.Empty;
         }
-
-        internal static string Resolve(int key, int start, int length)
-        {
-            return GetKey(key, start, length);
-        }
     }
 }
