@@ -11,8 +11,7 @@ namespace Sandbox.Common.Resources {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Sandbox.Common.Resources.MyTexts", typeof(MyTexts).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new global::System.Resources.ResourceManager("Sandbox.Common.Resources.MyTexts", typeof(MyTexts).Assembly);
                 }
                 return resourceMan;
             }
