@@ -649,9 +649,8 @@ namespace Sandbox.Common.Resources {
         }
         
         /// <summary>
-        /// The last property here follows the same pattern: a static read-only getter with no
-        /// setter, so the text can only be changed in the resource store, never at run time through
-        /// this class.
+        /// Like every text here, this has no setter, so the text can only be changed in the resource
+        /// store, never at run time through this class.
         /// </summary>
         internal static string JoinGame_ColumnTitle_GameMode {
             get {

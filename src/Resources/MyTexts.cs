@@ -847,9 +847,6 @@ namespace Sandbox.Common.Resources
         {
             get
             {
-                // This is the last property of this part of the partial class. Other parts of
-                // MyTexts add more properties that use the same ResourceManager and
-                // resourceCulture members.
                 return ResourceManager.GetString(ResourceKeyResolver.GetKey(1090585592, 1960865512, 1474772024), resourceCulture);
             }
         }
